@@ -53,7 +53,7 @@ class Program
                 Console.WriteLine("  {0:yyyy-MM-dd HH:mm} {1} {2} {3}", e.TimeUtc, e.StatusCode, e.Type, e.Message);
             Console.WriteLine("ELMAH errors with status 500: {0}", db.ELMAH_Error.Count(e => e.StatusCode == 500));
             Console.WriteLine("log4net entries, second page of one:");
-            foreach (var e in db.Log4Net_Error.OrderBy(e => e.Date).Skip(1).Take(1))
+            foreach (var e in db.Log4Net_Error.Where(e => e.Date >= opened).OrderBy(e => e.Date).Skip(1).Take(1))
                 Console.WriteLine("  {0} {1:yyyy-MM-dd HH:mm} [{2}] {3} {4}", e.Id, e.Date, e.Level, e.Logger, e.Message);
             Console.WriteLine("NLog errors:");
             foreach (var e in db.NLog_Error.Where(e => e.level == "Error").OrderBy(e => e.Id))
@@ -74,7 +74,7 @@ class Program
         {
             foreach (var a in db.Activities.Include("ActivityType").Where(a => a.Suburb != "Carlton").OrderBy(a => a.Name))
                 Console.WriteLine("Include: activity {0} is a {1}", a.Name, a.ActivityType.Name);
-            foreach (var t in db.ActivityTypes.Include("Activities").OrderBy(t => t.Name))
+            foreach (var t in db.ActivityTypes.Include("Activities").Where(t => t.Name != "Zoo").OrderBy(t => t.Name))
                 Console.WriteLine("Include: {0} has {1}", t.Name, string.Join(", ", t.Activities.Select(a => a.Name)));
         }
 
