@@ -245,12 +245,6 @@ namespace SqliteEntityProvider
                     Project(row.Arguments[i], Child(name, members[i].Name), items);
                 }
             }
-            else if (projection.ResultType.EdmType is StructuralType)
-            {
-                var columns = new List<KeyValuePair<string, TypeUsage>>();
-                Flatten(projection.ResultType, "", columns);
-                items.AddRange(columns.Select(c => Reference(projection, c.Key) + " AS " + Quote(Child(name, c.Key))));
-            }
             else
             {
                 items.Add(Scalar(projection) + " AS " + Quote(name));
@@ -268,8 +262,7 @@ namespace SqliteEntityProvider
             switch (e.ExpressionKind)
             {
                 case DbExpressionKind.Property:
-                case DbExpressionKind.VariableReference:
-                    return Reference(e, "");
+                    return Reference(e);
                 case DbExpressionKind.Constant:
                     var name = "c" + command.Parameters.Count;
                     command.Parameters.Add(new SqliteParameter(name, ((DbConstantExpression)e).Value));
@@ -291,15 +284,11 @@ namespace SqliteEntityProvider
             }
         }
 
-        // A column reached from a variable through properties: "Variable"."Member.Member[.suffix]"; in a
+        // A column reached from a variable through properties: "Variable"."Member.Member"; in a
         // statement that writes a table, that table's own columns go bare.
-        private string Reference(DbExpression e, string suffix)
+        private string Reference(DbExpression e)
         {
             var names = new List<string>();
-            if (suffix.Length > 0)
-            {
-                names.Add(suffix);
-            }
             for (; e.ExpressionKind == DbExpressionKind.Property; e = ((DbPropertyExpression)e).Instance)
             {
                 names.Insert(0, ((DbPropertyExpression)e).Property.Name);

@@ -27,16 +27,6 @@ namespace SqliteEntityProvider
             return new SqliteConnection();
         }
 
-        public override DbCommand CreateCommand()
-        {
-            return new SqliteCommand();
-        }
-
-        public override DbParameter CreateParameter()
-        {
-            return new SqliteParameter();
-        }
-
         public object GetService(Type serviceType)
         {
             return serviceType == typeof(DbProviderServices) ? SqliteProviderServices.Instance : null;
