@@ -1,5 +1,5 @@
 // The library's example: makes a fresh SQLite database from the shipped schema, then opens the container
-// through the connection string in App.config and runs each job on a few rows of its own.
+// through the connection string in App.config to add, edit and read a few rows of every set.
 using System;
 using System.Data;
 using System.Data.Common;

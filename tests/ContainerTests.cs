@@ -5,7 +5,7 @@ using System.Linq;
 using MvcLoggingDemo.Models.Entities;
 using Xunit;
 
-// One test a job of the container, each on a fresh database file, then the rules the jobs rest on.
+// A test for each use of the container, each on a fresh database file, then the rules those uses rest on.
 public class ContainerTests
 {
     private static readonly DateTime Noon = new DateTime(2026, 12, 1, 12, 0, 0);
